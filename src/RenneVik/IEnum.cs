@@ -15,3 +15,10 @@ public interface IEnum<TValue>
     /// </summary>
     string Text { get; }
 }
+
+/// <summary>
+/// 基类接口（字符串值）
+/// </summary>
+public interface IEnum : IEnum<string>
+{
+}
