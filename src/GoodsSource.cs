@@ -1,14 +1,10 @@
-/*
- * Lists where incoming goods come from, each with a Chinese label, registered as the 货物来源
- * dictionary.
- */
 using System.ComponentModel;
 using RenneVik.Attributes;
 
 namespace RenneVik.Enums;
 
 /// <summary>
-/// Keys use the upper-case format, and values start at 1, so a default 0 matches no source.
+/// 货物来源
 /// </summary>
 [Dictionary("货物来源", KeyFormat = KeyFormat.UpperCase)]
 public enum GoodsSource

@@ -1,13 +1,10 @@
-/*
- * States of a stock intake record: a temporary save (1), waiting on a count (2), then stocked (3).
- */
 using System.ComponentModel;
 using RenneVik.Attributes;
 
 namespace RenneVik.Enums;
 
 /// <summary>
-/// The member names are already upper case.
+/// 入库状态
 /// </summary>
 [Dictionary("入库状态", KeyFormat = KeyFormat.UpperCase)]
 public enum InRecordType

@@ -1,6 +1,3 @@
-/*
- * The two kinds of notice, numbered from 1, each with a Chinese label.
- */
 using System.ComponentModel;
 
 namespace RenneVik.Enums;

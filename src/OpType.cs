@@ -1,6 +1,3 @@
-/*
- * How goods move in or out: through ordinary handling (1) or passed straight through (2).
- */
 using System.ComponentModel;
 using RenneVik.Attributes;
 

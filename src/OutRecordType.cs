@@ -1,14 +1,10 @@
-/*
- * States of a stock issue record: a temporary save (1), a completed issue (2) or a withdrawn one
- * (10).
- */
 using System.ComponentModel;
 using RenneVik.Attributes;
 
 namespace RenneVik.Enums;
 
 /// <summary>
-/// Withdraw uses 10, the number OrderDetailStatus gives to Revoked.
+/// 出库状态
 /// </summary>
 [Description("出库状态")]
 [Dictionary("出库状态", KeyFormat = KeyFormat.UpperCase)]
