@@ -59,12 +59,12 @@ public class AppType : IEquatable<AppType>
     /// </summary>
     public override bool Equals(object obj)
     {
-        if (!(obj is AppType))
+        if (!(obj is AppType appType))
         {
             return false;
         }
 
-        return Equals((AppType)obj);
+        return Equals(appType);
     }
 
     /// <summary>

@@ -59,12 +59,12 @@ public class ClientType : IEquatable<ClientType>
     /// </summary>
     public override bool Equals(object obj)
     {
-        if (!(obj is ClientType))
+        if (!(obj is ClientType clientType))
         {
             return false;
         }
 
-        return Equals((ClientType)obj);
+        return Equals(clientType);
     }
 
     /// <summary>
